@@ -1,0 +1,1190 @@
+using System;
+
+namespace Xam17W_S
+{
+	public partial class frmMain : System.Windows.Forms.Form
+	{
+			
+		internal virtual System.Windows.Forms.Button btnDaigakuA
+		{
+			get
+			{
+				return _btnDaigakuA;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnDaigakuA_Click;
+				if (this._btnDaigakuA != null)
+				{
+					this._btnDaigakuA.Click -= eventHandler;
+				}
+				this._btnDaigakuA = value;
+				if (this._btnDaigakuA != null)
+				{
+					this._btnDaigakuA.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Label lblDaigaku50
+		{
+			get
+			{
+				return _lblDaigaku50;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._lblDaigaku50 = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Label Label44
+		{
+			get
+			{
+				return _Label44;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label44 = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Label Label43
+		{
+			get
+			{
+				return _Label43;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label43 = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.ListBox lboxJKTiiki
+		{
+			get
+			{
+				return _lboxJKTiiki;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._lboxJKTiiki = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Panel pnlTiiki
+		{
+			get
+			{
+				return _pnlTiiki;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._pnlTiiki = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki鹿児島
+		{
+			get
+			{
+				return _btnTiiki鹿児島;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki鹿児島_Click;
+				if (this._btnTiiki鹿児島 != null)
+				{
+					this._btnTiiki鹿児島.Click -= eventHandler;
+				}
+				this._btnTiiki鹿児島 = value;
+				if (this._btnTiiki鹿児島 != null)
+				{
+					this._btnTiiki鹿児島.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki沖縄
+		{
+			get
+			{
+				return _btnTiiki沖縄;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki沖縄_Click;
+				if (this._btnTiiki沖縄 != null)
+				{
+					this._btnTiiki沖縄.Click -= eventHandler;
+				}
+				this._btnTiiki沖縄 = value;
+				if (this._btnTiiki沖縄 != null)
+				{
+					this._btnTiiki沖縄.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki宮崎
+		{
+			get
+			{
+				return _btnTiiki宮崎;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki宮崎_Click;
+				if (this._btnTiiki宮崎 != null)
+				{
+					this._btnTiiki宮崎.Click -= eventHandler;
+				}
+				this._btnTiiki宮崎 = value;
+				if (this._btnTiiki宮崎 != null)
+				{
+					this._btnTiiki宮崎.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki大分
+		{
+			get
+			{
+				return _btnTiiki大分;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki大分_Click;
+				if (this._btnTiiki大分 != null)
+				{
+					this._btnTiiki大分.Click -= eventHandler;
+				}
+				this._btnTiiki大分 = value;
+				if (this._btnTiiki大分 != null)
+				{
+					this._btnTiiki大分.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki熊本
+		{
+			get
+			{
+				return _btnTiiki熊本;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki熊本_Click;
+				if (this._btnTiiki熊本 != null)
+				{
+					this._btnTiiki熊本.Click -= eventHandler;
+				}
+				this._btnTiiki熊本 = value;
+				if (this._btnTiiki熊本 != null)
+				{
+					this._btnTiiki熊本.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki長崎
+		{
+			get
+			{
+				return _btnTiiki長崎;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki長崎_Click;
+				if (this._btnTiiki長崎 != null)
+				{
+					this._btnTiiki長崎.Click -= eventHandler;
+				}
+				this._btnTiiki長崎 = value;
+				if (this._btnTiiki長崎 != null)
+				{
+					this._btnTiiki長崎.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki佐賀
+		{
+			get
+			{
+				return _btnTiiki佐賀;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki佐賀_Click;
+				if (this._btnTiiki佐賀 != null)
+				{
+					this._btnTiiki佐賀.Click -= eventHandler;
+				}
+				this._btnTiiki佐賀 = value;
+				if (this._btnTiiki佐賀 != null)
+				{
+					this._btnTiiki佐賀.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki福岡
+		{
+			get
+			{
+				return _btnTiiki福岡;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki福岡_Click;
+				if (this._btnTiiki福岡 != null)
+				{
+					this._btnTiiki福岡.Click -= eventHandler;
+				}
+				this._btnTiiki福岡 = value;
+				if (this._btnTiiki福岡 != null)
+				{
+					this._btnTiiki福岡.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki高知
+		{
+			get
+			{
+				return _btnTiiki高知;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki高知_Click;
+				if (this._btnTiiki高知 != null)
+				{
+					this._btnTiiki高知.Click -= eventHandler;
+				}
+				this._btnTiiki高知 = value;
+				if (this._btnTiiki高知 != null)
+				{
+					this._btnTiiki高知.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki愛媛
+		{
+			get
+			{
+				return _btnTiiki愛媛;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki愛媛_Click;
+				if (this._btnTiiki愛媛 != null)
+				{
+					this._btnTiiki愛媛.Click -= eventHandler;
+				}
+				this._btnTiiki愛媛 = value;
+				if (this._btnTiiki愛媛 != null)
+				{
+					this._btnTiiki愛媛.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki香川
+		{
+			get
+			{
+				return _btnTiiki香川;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki香川_Click;
+				if (this._btnTiiki香川 != null)
+				{
+					this._btnTiiki香川.Click -= eventHandler;
+				}
+				this._btnTiiki香川 = value;
+				if (this._btnTiiki香川 != null)
+				{
+					this._btnTiiki香川.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki徳島
+		{
+			get
+			{
+				return _btnTiiki徳島;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki徳島_Click;
+				if (this._btnTiiki徳島 != null)
+				{
+					this._btnTiiki徳島.Click -= eventHandler;
+				}
+				this._btnTiiki徳島 = value;
+				if (this._btnTiiki徳島 != null)
+				{
+					this._btnTiiki徳島.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki山口
+		{
+			get
+			{
+				return _btnTiiki山口;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki山口_Click;
+				if (this._btnTiiki山口 != null)
+				{
+					this._btnTiiki山口.Click -= eventHandler;
+				}
+				this._btnTiiki山口 = value;
+				if (this._btnTiiki山口 != null)
+				{
+					this._btnTiiki山口.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki広島
+		{
+			get
+			{
+				return _btnTiiki広島;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki広島_Click;
+				if (this._btnTiiki広島 != null)
+				{
+					this._btnTiiki広島.Click -= eventHandler;
+				}
+				this._btnTiiki広島 = value;
+				if (this._btnTiiki広島 != null)
+				{
+					this._btnTiiki広島.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki岡山
+		{
+			get
+			{
+				return _btnTiiki岡山;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki岡山_Click;
+				if (this._btnTiiki岡山 != null)
+				{
+					this._btnTiiki岡山.Click -= eventHandler;
+				}
+				this._btnTiiki岡山 = value;
+				if (this._btnTiiki岡山 != null)
+				{
+					this._btnTiiki岡山.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki島根
+		{
+			get
+			{
+				return _btnTiiki島根;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki島根_Click;
+				if (this._btnTiiki島根 != null)
+				{
+					this._btnTiiki島根.Click -= eventHandler;
+				}
+				this._btnTiiki島根 = value;
+				if (this._btnTiiki島根 != null)
+				{
+					this._btnTiiki島根.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki鳥取
+		{
+			get
+			{
+				return _btnTiiki鳥取;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki鳥取_Click;
+				if (this._btnTiiki鳥取 != null)
+				{
+					this._btnTiiki鳥取.Click -= eventHandler;
+				}
+				this._btnTiiki鳥取 = value;
+				if (this._btnTiiki鳥取 != null)
+				{
+					this._btnTiiki鳥取.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki和歌山
+		{
+			get
+			{
+				return _btnTiiki和歌山;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki和歌山_Click;
+				if (this._btnTiiki和歌山 != null)
+				{
+					this._btnTiiki和歌山.Click -= eventHandler;
+				}
+				this._btnTiiki和歌山 = value;
+				if (this._btnTiiki和歌山 != null)
+				{
+					this._btnTiiki和歌山.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki奈良
+		{
+			get
+			{
+				return _btnTiiki奈良;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki奈良_Click;
+				if (this._btnTiiki奈良 != null)
+				{
+					this._btnTiiki奈良.Click -= eventHandler;
+				}
+				this._btnTiiki奈良 = value;
+				if (this._btnTiiki奈良 != null)
+				{
+					this._btnTiiki奈良.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki兵庫
+		{
+			get
+			{
+				return _btnTiiki兵庫;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki兵庫_Click;
+				if (this._btnTiiki兵庫 != null)
+				{
+					this._btnTiiki兵庫.Click -= eventHandler;
+				}
+				this._btnTiiki兵庫 = value;
+				if (this._btnTiiki兵庫 != null)
+				{
+					this._btnTiiki兵庫.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki大阪
+		{
+			get
+			{
+				return _btnTiiki大阪;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki大阪_Click;
+				if (this._btnTiiki大阪 != null)
+				{
+					this._btnTiiki大阪.Click -= eventHandler;
+				}
+				this._btnTiiki大阪 = value;
+				if (this._btnTiiki大阪 != null)
+				{
+					this._btnTiiki大阪.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki京都
+		{
+			get
+			{
+				return _btnTiiki京都;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki京都_Click;
+				if (this._btnTiiki京都 != null)
+				{
+					this._btnTiiki京都.Click -= eventHandler;
+				}
+				this._btnTiiki京都 = value;
+				if (this._btnTiiki京都 != null)
+				{
+					this._btnTiiki京都.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki滋賀
+		{
+			get
+			{
+				return _btnTiiki滋賀;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki滋賀_Click;
+				if (this._btnTiiki滋賀 != null)
+				{
+					this._btnTiiki滋賀.Click -= eventHandler;
+				}
+				this._btnTiiki滋賀 = value;
+				if (this._btnTiiki滋賀 != null)
+				{
+					this._btnTiiki滋賀.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki三重
+		{
+			get
+			{
+				return _btnTiiki三重;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki三重_Click;
+				if (this._btnTiiki三重 != null)
+				{
+					this._btnTiiki三重.Click -= eventHandler;
+				}
+				this._btnTiiki三重 = value;
+				if (this._btnTiiki三重 != null)
+				{
+					this._btnTiiki三重.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki愛知
+		{
+			get
+			{
+				return _btnTiiki愛知;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki愛知_Click;
+				if (this._btnTiiki愛知 != null)
+				{
+					this._btnTiiki愛知.Click -= eventHandler;
+				}
+				this._btnTiiki愛知 = value;
+				if (this._btnTiiki愛知 != null)
+				{
+					this._btnTiiki愛知.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki静岡
+		{
+			get
+			{
+				return _btnTiiki静岡;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki静岡_Click;
+				if (this._btnTiiki静岡 != null)
+				{
+					this._btnTiiki静岡.Click -= eventHandler;
+				}
+				this._btnTiiki静岡 = value;
+				if (this._btnTiiki静岡 != null)
+				{
+					this._btnTiiki静岡.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki岐阜
+		{
+			get
+			{
+				return _btnTiiki岐阜;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki岐阜_Click;
+				if (this._btnTiiki岐阜 != null)
+				{
+					this._btnTiiki岐阜.Click -= eventHandler;
+				}
+				this._btnTiiki岐阜 = value;
+				if (this._btnTiiki岐阜 != null)
+				{
+					this._btnTiiki岐阜.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki長野
+		{
+			get
+			{
+				return _btnTiiki長野;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki長野_Click;
+				if (this._btnTiiki長野 != null)
+				{
+					this._btnTiiki長野.Click -= eventHandler;
+				}
+				this._btnTiiki長野 = value;
+				if (this._btnTiiki長野 != null)
+				{
+					this._btnTiiki長野.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki山梨
+		{
+			get
+			{
+				return _btnTiiki山梨;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki山梨_Click;
+				if (this._btnTiiki山梨 != null)
+				{
+					this._btnTiiki山梨.Click -= eventHandler;
+				}
+				this._btnTiiki山梨 = value;
+				if (this._btnTiiki山梨 != null)
+				{
+					this._btnTiiki山梨.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki福井
+		{
+			get
+			{
+				return _btnTiiki福井;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki福井_Click;
+				if (this._btnTiiki福井 != null)
+				{
+					this._btnTiiki福井.Click -= eventHandler;
+				}
+				this._btnTiiki福井 = value;
+				if (this._btnTiiki福井 != null)
+				{
+					this._btnTiiki福井.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki石川
+		{
+			get
+			{
+				return _btnTiiki石川;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki石川_Click;
+				if (this._btnTiiki石川 != null)
+				{
+					this._btnTiiki石川.Click -= eventHandler;
+				}
+				this._btnTiiki石川 = value;
+				if (this._btnTiiki石川 != null)
+				{
+					this._btnTiiki石川.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki富山
+		{
+			get
+			{
+				return _btnTiiki富山;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki富山_Click;
+				if (this._btnTiiki富山 != null)
+				{
+					this._btnTiiki富山.Click -= eventHandler;
+				}
+				this._btnTiiki富山 = value;
+				if (this._btnTiiki富山 != null)
+				{
+					this._btnTiiki富山.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki新潟
+		{
+			get
+			{
+				return _btnTiiki新潟;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki新潟_Click;
+				if (this._btnTiiki新潟 != null)
+				{
+					this._btnTiiki新潟.Click -= eventHandler;
+				}
+				this._btnTiiki新潟 = value;
+				if (this._btnTiiki新潟 != null)
+				{
+					this._btnTiiki新潟.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki神奈川
+		{
+			get
+			{
+				return _btnTiiki神奈川;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki神奈川_Click;
+				if (this._btnTiiki神奈川 != null)
+				{
+					this._btnTiiki神奈川.Click -= eventHandler;
+				}
+				this._btnTiiki神奈川 = value;
+				if (this._btnTiiki神奈川 != null)
+				{
+					this._btnTiiki神奈川.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki東京
+		{
+			get
+			{
+				return _btnTiiki東京;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki東京_Click;
+				if (this._btnTiiki東京 != null)
+				{
+					this._btnTiiki東京.Click -= eventHandler;
+				}
+				this._btnTiiki東京 = value;
+				if (this._btnTiiki東京 != null)
+				{
+					this._btnTiiki東京.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki千葉
+		{
+			get
+			{
+				return _btnTiiki千葉;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki千葉_Click;
+				if (this._btnTiiki千葉 != null)
+				{
+					this._btnTiiki千葉.Click -= eventHandler;
+				}
+				this._btnTiiki千葉 = value;
+				if (this._btnTiiki千葉 != null)
+				{
+					this._btnTiiki千葉.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki埼玉
+		{
+			get
+			{
+				return _btnTiiki埼玉;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki埼玉_Click;
+				if (this._btnTiiki埼玉 != null)
+				{
+					this._btnTiiki埼玉.Click -= eventHandler;
+				}
+				this._btnTiiki埼玉 = value;
+				if (this._btnTiiki埼玉 != null)
+				{
+					this._btnTiiki埼玉.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki群馬
+		{
+			get
+			{
+				return _btnTiiki群馬;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki群馬_Click;
+				if (this._btnTiiki群馬 != null)
+				{
+					this._btnTiiki群馬.Click -= eventHandler;
+				}
+				this._btnTiiki群馬 = value;
+				if (this._btnTiiki群馬 != null)
+				{
+					this._btnTiiki群馬.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki栃木
+		{
+			get
+			{
+				return _btnTiiki栃木;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki栃木_Click;
+				if (this._btnTiiki栃木 != null)
+				{
+					this._btnTiiki栃木.Click -= eventHandler;
+				}
+				this._btnTiiki栃木 = value;
+				if (this._btnTiiki栃木 != null)
+				{
+					this._btnTiiki栃木.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki茨城
+		{
+			get
+			{
+				return _btnTiiki茨城;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki茨城_Click;
+				if (this._btnTiiki茨城 != null)
+				{
+					this._btnTiiki茨城.Click -= eventHandler;
+				}
+				this._btnTiiki茨城 = value;
+				if (this._btnTiiki茨城 != null)
+				{
+					this._btnTiiki茨城.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki山形
+		{
+			get
+			{
+				return _btnTiiki山形;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki山形_Click;
+				if (this._btnTiiki山形 != null)
+				{
+					this._btnTiiki山形.Click -= eventHandler;
+				}
+				this._btnTiiki山形 = value;
+				if (this._btnTiiki山形 != null)
+				{
+					this._btnTiiki山形.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki福島
+		{
+			get
+			{
+				return _btnTiiki福島;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki福島_Click;
+				if (this._btnTiiki福島 != null)
+				{
+					this._btnTiiki福島.Click -= eventHandler;
+				}
+				this._btnTiiki福島 = value;
+				if (this._btnTiiki福島 != null)
+				{
+					this._btnTiiki福島.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki宮城
+		{
+			get
+			{
+				return _btnTiiki宮城;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki宮城_Click;
+				if (this._btnTiiki宮城 != null)
+				{
+					this._btnTiiki宮城.Click -= eventHandler;
+				}
+				this._btnTiiki宮城 = value;
+				if (this._btnTiiki宮城 != null)
+				{
+					this._btnTiiki宮城.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki岩手
+		{
+			get
+			{
+				return _btnTiiki岩手;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki岩手_Click;
+				if (this._btnTiiki岩手 != null)
+				{
+					this._btnTiiki岩手.Click -= eventHandler;
+				}
+				this._btnTiiki岩手 = value;
+				if (this._btnTiiki岩手 != null)
+				{
+					this._btnTiiki岩手.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki秋田
+		{
+			get
+			{
+				return _btnTiiki秋田;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki秋田_Click;
+				if (this._btnTiiki秋田 != null)
+				{
+					this._btnTiiki秋田.Click -= eventHandler;
+				}
+				this._btnTiiki秋田 = value;
+				if (this._btnTiiki秋田 != null)
+				{
+					this._btnTiiki秋田.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki青森
+		{
+			get
+			{
+				return _btnTiiki青森;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki青森_Click;
+				if (this._btnTiiki青森 != null)
+				{
+					this._btnTiiki青森.Click -= eventHandler;
+				}
+				this._btnTiiki青森 = value;
+				if (this._btnTiiki青森 != null)
+				{
+					this._btnTiiki青森.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnTiiki北海道
+		{
+			get
+			{
+				return _btnTiiki北海道;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTiiki北海道_Click;
+				if (this._btnTiiki北海道 != null)
+				{
+					this._btnTiiki北海道.Click -= eventHandler;
+				}
+				this._btnTiiki北海道 = value;
+				if (this._btnTiiki北海道 != null)
+				{
+					this._btnTiiki北海道.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Label lblTiiki
+		{
+			get
+			{
+				return _lblTiiki;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._lblTiiki = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.CheckBox chkJKNendo2016
+		{
+			get
+			{
+				return _chkJKNendo2016;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._chkJKNendo2016 = value;
+			}
+		}
+			
+		internal virtual System.Windows.Forms.Button btnJKOption
+		{
+			get
+			{
+				return _btnJKOption;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnJKOption_Click;
+				if (this._btnJKOption != null)
+				{
+					this._btnJKOption.Click -= eventHandler;
+				}
+				this._btnJKOption = value;
+				if (this._btnJKOption != null)
+				{
+					this._btnJKOption.Click += eventHandler;
+				}
+			}
+		}
+			
+		internal virtual System.Windows.Forms.CheckBox chkJKNendo2017
+		{
+			get
+			{
+				return _chkJKNendo2017;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				this._chkJKNendo2017 = value;
+			}
+		}
+	}
+}
