@@ -4,6 +4,235 @@ namespace Xam17W_S
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnDaigakuA")]
+		private System.Windows.Forms.Button _btnDaigakuA;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("lblDaigaku50")]
+		private System.Windows.Forms.Label _lblDaigaku50;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("Label44")]
+		private System.Windows.Forms.Label _Label44;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("Label43")]
+		private System.Windows.Forms.Label _Label43;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("lboxJKTiiki")]
+		private System.Windows.Forms.ListBox _lboxJKTiiki;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("pnlTiiki")]
+		private System.Windows.Forms.Panel _pnlTiiki;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki鹿児島")]
+		private System.Windows.Forms.Button _btnTiiki鹿児島;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki沖縄")]
+		private System.Windows.Forms.Button _btnTiiki沖縄;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki宮崎")]
+		private System.Windows.Forms.Button _btnTiiki宮崎;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki大分")]
+		private System.Windows.Forms.Button _btnTiiki大分;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki熊本")]
+		private System.Windows.Forms.Button _btnTiiki熊本;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki長崎")]
+		private System.Windows.Forms.Button _btnTiiki長崎;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki佐賀")]
+		private System.Windows.Forms.Button _btnTiiki佐賀;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki福岡")]
+		private System.Windows.Forms.Button _btnTiiki福岡;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki高知")]
+		private System.Windows.Forms.Button _btnTiiki高知;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki愛媛")]
+		private System.Windows.Forms.Button _btnTiiki愛媛;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki香川")]
+		private System.Windows.Forms.Button _btnTiiki香川;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki徳島")]
+		private System.Windows.Forms.Button _btnTiiki徳島;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki山口")]
+		private System.Windows.Forms.Button _btnTiiki山口;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki広島")]
+		private System.Windows.Forms.Button _btnTiiki広島;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki岡山")]
+		private System.Windows.Forms.Button _btnTiiki岡山;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki島根")]
+		private System.Windows.Forms.Button _btnTiiki島根;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki鳥取")]
+		private System.Windows.Forms.Button _btnTiiki鳥取;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki和歌山")]
+		private System.Windows.Forms.Button _btnTiiki和歌山;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki奈良")]
+		private System.Windows.Forms.Button _btnTiiki奈良;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki兵庫")]
+		private System.Windows.Forms.Button _btnTiiki兵庫;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki大阪")]
+		private System.Windows.Forms.Button _btnTiiki大阪;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki京都")]
+		private System.Windows.Forms.Button _btnTiiki京都;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki滋賀")]
+		private System.Windows.Forms.Button _btnTiiki滋賀;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki三重")]
+		private System.Windows.Forms.Button _btnTiiki三重;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki愛知")]
+		private System.Windows.Forms.Button _btnTiiki愛知;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki静岡")]
+		private System.Windows.Forms.Button _btnTiiki静岡;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki岐阜")]
+		private System.Windows.Forms.Button _btnTiiki岐阜;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki長野")]
+		private System.Windows.Forms.Button _btnTiiki長野;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki山梨")]
+		private System.Windows.Forms.Button _btnTiiki山梨;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki福井")]
+		private System.Windows.Forms.Button _btnTiiki福井;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki石川")]
+		private System.Windows.Forms.Button _btnTiiki石川;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki富山")]
+		private System.Windows.Forms.Button _btnTiiki富山;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki新潟")]
+		private System.Windows.Forms.Button _btnTiiki新潟;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki神奈川")]
+		private System.Windows.Forms.Button _btnTiiki神奈川;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki東京")]
+		private System.Windows.Forms.Button _btnTiiki東京;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki千葉")]
+		private System.Windows.Forms.Button _btnTiiki千葉;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki埼玉")]
+		private System.Windows.Forms.Button _btnTiiki埼玉;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki群馬")]
+		private System.Windows.Forms.Button _btnTiiki群馬;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki栃木")]
+		private System.Windows.Forms.Button _btnTiiki栃木;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki茨城")]
+		private System.Windows.Forms.Button _btnTiiki茨城;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki山形")]
+		private System.Windows.Forms.Button _btnTiiki山形;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki福島")]
+		private System.Windows.Forms.Button _btnTiiki福島;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki宮城")]
+		private System.Windows.Forms.Button _btnTiiki宮城;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki岩手")]
+		private System.Windows.Forms.Button _btnTiiki岩手;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki秋田")]
+		private System.Windows.Forms.Button _btnTiiki秋田;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki青森")]
+		private System.Windows.Forms.Button _btnTiiki青森;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnTiiki北海道")]
+		private System.Windows.Forms.Button _btnTiiki北海道;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("lblTiiki")]
+		private System.Windows.Forms.Label _lblTiiki;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("chkJKNendo2016")]
+		private System.Windows.Forms.CheckBox _chkJKNendo2016;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("btnJKOption")]
+		private System.Windows.Forms.Button _btnJKOption;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("chkJKNendo2017")]
+		private System.Windows.Forms.CheckBox _chkJKNendo2017;
+
+		public frmMain()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.MenuTResultExp = new System.Windows.Forms.MenuItem();
+			this.Label44 = new System.Windows.Forms.Label();
+			this.Label43 = new System.Windows.Forms.Label();
+			this.lboxJKTiiki = new System.Windows.Forms.ListBox();
+			this.pnlTiiki = new System.Windows.Forms.Panel();
+			this.lblTiiki = new System.Windows.Forms.Label();
+			this.chkJKNendo2016 = new System.Windows.Forms.CheckBox();
+			this.btnJKOption = new System.Windows.Forms.Button();
+			this.chkJKNendo2017 = new System.Windows.Forms.CheckBox();
+			this.btnTiiki北海道 = new System.Windows.Forms.Button();
+			this.btnTiiki青森 = new System.Windows.Forms.Button();
+			this.btnTiiki岩手 = new System.Windows.Forms.Button();
+			this.btnTiiki宮城 = new System.Windows.Forms.Button();
+			this.btnTiiki秋田 = new System.Windows.Forms.Button();
+			this.btnTiiki山形 = new System.Windows.Forms.Button();
+			this.btnTiiki福島 = new System.Windows.Forms.Button();
+			this.btnTiiki茨城 = new System.Windows.Forms.Button();
+			this.btnTiiki栃木 = new System.Windows.Forms.Button();
+			this.btnTiiki群馬 = new System.Windows.Forms.Button();
+			this.btnTiiki埼玉 = new System.Windows.Forms.Button();
+			this.btnTiiki千葉 = new System.Windows.Forms.Button();
+			this.btnTiiki東京 = new System.Windows.Forms.Button();
+			this.btnTiiki神奈川 = new System.Windows.Forms.Button();
+			this.btnTiiki新潟 = new System.Windows.Forms.Button();
+			this.btnTiiki富山 = new System.Windows.Forms.Button();
+			this.btnTiiki石川 = new System.Windows.Forms.Button();
+			this.btnTiiki福井 = new System.Windows.Forms.Button();
+			this.btnTiiki山梨 = new System.Windows.Forms.Button();
+			this.btnTiiki長野 = new System.Windows.Forms.Button();
+			this.btnTiiki岐阜 = new System.Windows.Forms.Button();
+			this.btnTiiki静岡 = new System.Windows.Forms.Button();
+			this.btnTiiki愛知 = new System.Windows.Forms.Button();
+			this.btnTiiki三重 = new System.Windows.Forms.Button();
+			this.btnTiiki滋賀 = new System.Windows.Forms.Button();
+			this.btnTiiki京都 = new System.Windows.Forms.Button();
+			this.btnTiiki大阪 = new System.Windows.Forms.Button();
+			this.btnTiiki兵庫 = new System.Windows.Forms.Button();
+			this.btnTiiki奈良 = new System.Windows.Forms.Button();
+			this.btnTiiki和歌山 = new System.Windows.Forms.Button();
+			this.btnTiiki鳥取 = new System.Windows.Forms.Button();
+			this.btnTiiki島根 = new System.Windows.Forms.Button();
+			this.btnTiiki岡山 = new System.Windows.Forms.Button();
+			this.btnTiiki広島 = new System.Windows.Forms.Button();
+			this.btnTiiki山口 = new System.Windows.Forms.Button();
+			this.btnTiiki徳島 = new System.Windows.Forms.Button();
+			this.btnTiiki香川 = new System.Windows.Forms.Button();
+			this.btnTiiki愛媛 = new System.Windows.Forms.Button();
+			this.btnTiiki高知 = new System.Windows.Forms.Button();
+			this.btnTiiki福岡 = new System.Windows.Forms.Button();
+			this.btnTiiki佐賀 = new System.Windows.Forms.Button();
+			this.btnTiiki長崎 = new System.Windows.Forms.Button();
+			this.btnTiiki熊本 = new System.Windows.Forms.Button();
+			this.btnTiiki大分 = new System.Windows.Forms.Button();
+			this.btnTiiki宮崎 = new System.Windows.Forms.Button();
+			this.btnTiiki鹿児島 = new System.Windows.Forms.Button();
+			this.btnTiiki沖縄 = new System.Windows.Forms.Button();
+			this.btnDaigakuA = new System.Windows.Forms.Button();
+			this.lblDaigaku50 = new System.Windows.Forms.Label();
+			this.pnlTiiki.SuspendLayout();
+			this.SuspendLayout();
+			this.MenuTResultExp.Text = "結果出力(&E)...";
+			this.Menu = new System.Windows.Forms.MainMenu(new System.Windows.Forms.MenuItem[] { new System.Windows.Forms.MenuItem("ツール(&T)", new System.Windows.Forms.MenuItem[] { this.MenuTResultExp }) });
+			this.Label43.Location = new System.Drawing.Point(12, 14);
+			this.Label43.Size = new System.Drawing.Size(60, 20);
+			this.Label43.Text = "年度";
+			this.chkJKNendo2016.Checked = true;
+			this.chkJKNendo2016.Location = new System.Drawing.Point(80, 10);
+			this.chkJKNendo2016.Text = "2016年度";
+			this.chkJKNendo2017.Checked = true;
+			this.chkJKNendo2017.Location = new System.Drawing.Point(190, 10);
+			this.chkJKNendo2017.Text = "2017年度";
+			this.btnJKOption.Location = new System.Drawing.Point(310, 8);
+			this.btnJKOption.Size = new System.Drawing.Size(90, 26);
+			this.btnJKOption.Text = "オプション";
+			this.Label44.Location = new System.Drawing.Point(12, 48);
+			this.Label44.Size = new System.Drawing.Size(60, 20);
+			this.Label44.Text = "地域";
+			this.lboxJKTiiki.Location = new System.Drawing.Point(80, 46);
+			this.lboxJKTiiki.Size = new System.Drawing.Size(200, 100);
+			this.lblTiiki.Location = new System.Drawing.Point(4, 4);
+			this.lblTiiki.Size = new System.Drawing.Size(100, 20);
+			this.lblTiiki.Text = "都道府県";
+			this.pnlTiiki.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pnlTiiki.Controls.Add(this.lblTiiki);
+			string[] array = "北海道 青森 岩手 宮城 秋田 山形 福島 茨城 栃木 群馬 埼玉 千葉 東京 神奈川 新潟 富山 石川 福井 山梨 長野 岐阜 静岡 愛知 三重 滋賀 京都 大阪 兵庫 奈良 和歌山 鳥取 島根 岡山 広島 山口 徳島 香川 愛媛 高知 福岡 佐賀 長崎 熊本 大分 宮崎 鹿児島 沖縄".Split(' ');
+			System.Windows.Forms.Button[] array2 = new System.Windows.Forms.Button[] { this.btnTiiki北海道, this.btnTiiki青森, this.btnTiiki岩手, this.btnTiiki宮城, this.btnTiiki秋田, this.btnTiiki山形, this.btnTiiki福島, this.btnTiiki茨城, this.btnTiiki栃木, this.btnTiiki群馬, this.btnTiiki埼玉, this.btnTiiki千葉, this.btnTiiki東京, this.btnTiiki神奈川, this.btnTiiki新潟, this.btnTiiki富山, this.btnTiiki石川, this.btnTiiki福井, this.btnTiiki山梨, this.btnTiiki長野, this.btnTiiki岐阜, this.btnTiiki静岡, this.btnTiiki愛知, this.btnTiiki三重, this.btnTiiki滋賀, this.btnTiiki京都, this.btnTiiki大阪, this.btnTiiki兵庫, this.btnTiiki奈良, this.btnTiiki和歌山, this.btnTiiki鳥取, this.btnTiiki島根, this.btnTiiki岡山, this.btnTiiki広島, this.btnTiiki山口, this.btnTiiki徳島, this.btnTiiki香川, this.btnTiiki愛媛, this.btnTiiki高知, this.btnTiiki福岡, this.btnTiiki佐賀, this.btnTiiki長崎, this.btnTiiki熊本, this.btnTiiki大分, this.btnTiiki宮崎, this.btnTiiki鹿児島, this.btnTiiki沖縄 };
+			for (int i = 0; i < array2.Length; i++)
+			{
+				array2[i].Text = array[i];
+				array2[i].Location = new System.Drawing.Point(4 + i % 6 * 56, 28 + i / 6 * 30);
+				array2[i].Size = new System.Drawing.Size(54, 26);
+				this.pnlTiiki.Controls.Add(array2[i]);
+			}
+			this.pnlTiiki.Location = new System.Drawing.Point(310, 46);
+			this.pnlTiiki.Size = new System.Drawing.Size(344, 272);
+			this.pnlTiiki.Visible = false;
+			this.btnDaigakuA.Location = new System.Drawing.Point(12, 160);
+			this.btnDaigakuA.Size = new System.Drawing.Size(40, 26);
+			this.btnDaigakuA.Text = "あ";
+			this.lblDaigaku50.Location = new System.Drawing.Point(60, 164);
+			this.lblDaigaku50.Size = new System.Drawing.Size(220, 160);
+			this.ClientSize = new System.Drawing.Size(666, 336);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Label43, this.chkJKNendo2016, this.chkJKNendo2017, this.btnJKOption, this.Label44, this.lboxJKTiiki, this.pnlTiiki, this.btnDaigakuA, this.lblDaigaku50 });
+			this.Text = "Xam17W";
+			this.pnlTiiki.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
 			
 		internal virtual System.Windows.Forms.Button btnDaigakuA
 		{
