@@ -20,17 +20,17 @@ namespace Xam17W_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = MenuTResultExp_Click;
+                EventHandler eventHandler = MenuTResultExp_Click;
 
-                if ((_MenuTResultExp != null))
+                if (_MenuTResultExp != null)
                 {
-                    _MenuTResultExp.Click -= value2;
+                    _MenuTResultExp.Click -= eventHandler;
                 }
 
                 _MenuTResultExp = value;
-                if ((_MenuTResultExp != null))
+                if (_MenuTResultExp != null)
                 {
-                    _MenuTResultExp.Click += value2;
+                    _MenuTResultExp.Click += eventHandler;
                 }
             }
             get
