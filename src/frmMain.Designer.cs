@@ -210,14 +210,14 @@ namespace Xam17W_S
 			this.lblTiiki.Text = "都道府県";
 			this.pnlTiiki.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.pnlTiiki.Controls.Add(this.lblTiiki);
-			string[] array = "北海道 青森 岩手 宮城 秋田 山形 福島 茨城 栃木 群馬 埼玉 千葉 東京 神奈川 新潟 富山 石川 福井 山梨 長野 岐阜 静岡 愛知 三重 滋賀 京都 大阪 兵庫 奈良 和歌山 鳥取 島根 岡山 広島 山口 徳島 香川 愛媛 高知 福岡 佐賀 長崎 熊本 大分 宮崎 鹿児島 沖縄".Split(' ');
-			System.Windows.Forms.Button[] array2 = new System.Windows.Forms.Button[] { this.btnTiiki北海道, this.btnTiiki青森, this.btnTiiki岩手, this.btnTiiki宮城, this.btnTiiki秋田, this.btnTiiki山形, this.btnTiiki福島, this.btnTiiki茨城, this.btnTiiki栃木, this.btnTiiki群馬, this.btnTiiki埼玉, this.btnTiiki千葉, this.btnTiiki東京, this.btnTiiki神奈川, this.btnTiiki新潟, this.btnTiiki富山, this.btnTiiki石川, this.btnTiiki福井, this.btnTiiki山梨, this.btnTiiki長野, this.btnTiiki岐阜, this.btnTiiki静岡, this.btnTiiki愛知, this.btnTiiki三重, this.btnTiiki滋賀, this.btnTiiki京都, this.btnTiiki大阪, this.btnTiiki兵庫, this.btnTiiki奈良, this.btnTiiki和歌山, this.btnTiiki鳥取, this.btnTiiki島根, this.btnTiiki岡山, this.btnTiiki広島, this.btnTiiki山口, this.btnTiiki徳島, this.btnTiiki香川, this.btnTiiki愛媛, this.btnTiiki高知, this.btnTiiki福岡, this.btnTiiki佐賀, this.btnTiiki長崎, this.btnTiiki熊本, this.btnTiiki大分, this.btnTiiki宮崎, this.btnTiiki鹿児島, this.btnTiiki沖縄 };
-			for (int i = 0; i < array2.Length; i++)
+			string[] names = "北海道 青森 岩手 宮城 秋田 山形 福島 茨城 栃木 群馬 埼玉 千葉 東京 神奈川 新潟 富山 石川 福井 山梨 長野 岐阜 静岡 愛知 三重 滋賀 京都 大阪 兵庫 奈良 和歌山 鳥取 島根 岡山 広島 山口 徳島 香川 愛媛 高知 福岡 佐賀 長崎 熊本 大分 宮崎 鹿児島 沖縄".Split(' ');
+			System.Windows.Forms.Button[] buttons = new System.Windows.Forms.Button[] { this.btnTiiki北海道, this.btnTiiki青森, this.btnTiiki岩手, this.btnTiiki宮城, this.btnTiiki秋田, this.btnTiiki山形, this.btnTiiki福島, this.btnTiiki茨城, this.btnTiiki栃木, this.btnTiiki群馬, this.btnTiiki埼玉, this.btnTiiki千葉, this.btnTiiki東京, this.btnTiiki神奈川, this.btnTiiki新潟, this.btnTiiki富山, this.btnTiiki石川, this.btnTiiki福井, this.btnTiiki山梨, this.btnTiiki長野, this.btnTiiki岐阜, this.btnTiiki静岡, this.btnTiiki愛知, this.btnTiiki三重, this.btnTiiki滋賀, this.btnTiiki京都, this.btnTiiki大阪, this.btnTiiki兵庫, this.btnTiiki奈良, this.btnTiiki和歌山, this.btnTiiki鳥取, this.btnTiiki島根, this.btnTiiki岡山, this.btnTiiki広島, this.btnTiiki山口, this.btnTiiki徳島, this.btnTiiki香川, this.btnTiiki愛媛, this.btnTiiki高知, this.btnTiiki福岡, this.btnTiiki佐賀, this.btnTiiki長崎, this.btnTiiki熊本, this.btnTiiki大分, this.btnTiiki宮崎, this.btnTiiki鹿児島, this.btnTiiki沖縄 };
+			for (int i = 0; i < buttons.Length; i++)
 			{
-				array2[i].Text = array[i];
-				array2[i].Location = new System.Drawing.Point(4 + i % 6 * 56, 28 + i / 6 * 30);
-				array2[i].Size = new System.Drawing.Size(54, 26);
-				this.pnlTiiki.Controls.Add(array2[i]);
+				buttons[i].Text = names[i];
+				buttons[i].Location = new System.Drawing.Point(4 + i % 6 * 56, 28 + i / 6 * 30);
+				buttons[i].Size = new System.Drawing.Size(54, 26);
+				this.pnlTiiki.Controls.Add(buttons[i]);
 			}
 			this.pnlTiiki.Location = new System.Drawing.Point(310, 46);
 			this.pnlTiiki.Size = new System.Drawing.Size(344, 272);
